@@ -1,0 +1,7 @@
+namespace TestFileUpload
+{
+    public partial class WebUserControl2
+    {
+        protected global::System.Web.UI.UpdatePanel udpUpload2;
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace TestFileUpload
+{
+    public partial class _Default : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Loading in OnInit recreates the first control on every request, including postbacks, so
+        /// its controls exist before view state and posted data are restored.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            Load(WC1);
+            base.OnInit(e);
+        }
+
+        protected void btnWC1_Click(object sender, EventArgs e)
+        {
+            Load(WC1);
+        }
+
+        protected void btnWC2_Click(object sender, EventArgs e)
+        {
+            Load(WC2);
+        }
+
+        private void Load(string control)
+        {
+            // Clearing first keeps only one control in the placeholder.
+            phMain.Controls.Clear();
+            phMain.Controls.Add(this.LoadControl(control));
+        }
+
+        private const string WC1 = "~/WebUserControl1.ascx";
+        private const string WC2 = "~/WebUserControl2.ascx";
+    }
+}

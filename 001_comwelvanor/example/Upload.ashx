@@ -3,7 +3,7 @@ using System;
 using System.Web;
 using com.welvanor;
 
-// Example caller of com.welvanor: raises a file-name-determining event for each posted file.
+// Example caller of com.welvanor.
 public class Upload : IHttpHandler {
 	public event EventHandler<FileNameDetermeningEventArgs> FileNameDetermening;
 

@@ -8,13 +8,19 @@ namespace TestFileUpload
     public partial class _Default : System.Web.UI.Page
     {
         /// <summary>
-        /// Loading in OnInit recreates the first control on every request, including postbacks, so
-        /// its controls exist before view state and posted data are restored.
+        /// Loading in OnInit recreates the first control on every request, and LoadViewState the shown
+        /// one, so its controls exist before view state and posted data are restored.
         /// </summary>
         protected override void OnInit(EventArgs e)
         {
             Load(WC1);
             base.OnInit(e);
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            base.LoadViewState(savedState);
+            Load((string)ViewState["wc"]);
         }
 
         protected void btnWC1_Click(object sender, EventArgs e)
@@ -32,6 +38,8 @@ namespace TestFileUpload
             // Clearing first keeps only one control in the placeholder.
             phMain.Controls.Clear();
             phMain.Controls.Add(this.LoadControl(control));
+            phMain.Controls[0].ID = "wc";
+            ViewState["wc"] = control;
         }
 
         private const string WC1 = "~/WebUserControl1.ascx";

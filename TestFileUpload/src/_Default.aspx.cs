@@ -13,27 +13,27 @@ namespace TestFileUpload
         /// </summary>
         protected override void OnInit(EventArgs e)
         {
-            Load(WC1);
+            Show(WC1);
             base.OnInit(e);
         }
 
         protected override void LoadViewState(object savedState)
         {
             base.LoadViewState(savedState);
-            Load((string)ViewState["wc"]);
+            Show((string)ViewState["wc"]);
         }
 
         protected void btnWC1_Click(object sender, EventArgs e)
         {
-            Load(WC1);
+            Show(WC1);
         }
 
         protected void btnWC2_Click(object sender, EventArgs e)
         {
-            Load(WC2);
+            Show(WC2);
         }
 
-        private void Load(string control)
+        private void Show(string control)
         {
             // Clearing first keeps only one control in the placeholder.
             phMain.Controls.Clear();
